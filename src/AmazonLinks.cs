@@ -162,6 +162,12 @@ namespace ValneFen
             private void AddLink(string Name, string Link)
             {
                 Link = Link.Replace("{PARTNER-ID}", "YOUR-PARTNER-ID");
+
+                if (arrCount == 0)
+                {
+                    FirstItem = Link;
+                }
+
                 _arrNeuerscheinungen[arrCount] = new KeyValuePair<string, string>(Name, Link);
                 arrCount++;
             }
@@ -225,6 +231,12 @@ namespace ValneFen
             private void AddLink(string Name, string Link)
             {
                 Link = Link.Replace("{PARTNER-ID}", "YOUR-PARTNER-ID");
+
+                if (arrCount == 0)
+                {
+                    FirstItem = Link;
+                }
+
                 _arrBestseller[arrCount] = new KeyValuePair<string, string>(Name, Link);
                 arrCount++;
             }
@@ -304,6 +316,12 @@ namespace ValneFen
             private void AddLink(string Name, string Link)
             {
                 Link = Link.Replace("{PARTNER-ID}", "YOUR-PARTNER-ID");
+
+                if (arrCount == 0)
+                {
+                    FirstItem = Link;
+                }
+
                 _arrCats[arrCount] = new KeyValuePair<string, string>(Name, Link);
                 arrCount++;
             }
@@ -345,6 +363,12 @@ namespace ValneFen
             private void AddLink(string Name, string Link)
             {
                 Link = Link.Replace("{PARTNER-ID}", "YOUR-PARTNER-ID");
+
+                if (arrCount == 0)
+                {
+                    FirstItem = Link;
+                }
+
                 _arrLinks[arrCount] = new KeyValuePair<string, string>(Name, Link);
                 arrCount++;
             }
