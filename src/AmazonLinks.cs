@@ -252,18 +252,18 @@ namespace ValneFen
                 {
                     KeyValuePair<string, string>[] output = new KeyValuePair<string, string>[arrCount];
 
-                    FirstItem = _arrCats[0].Value;
+                    FirstItem = _arrKategorien[0].Value;
 
                     for (int i = 1; i < arrCount; i++)
                     {
-                        output[i] = _arrCats[i];
+                        output[i] = _arrKategorien[i];
                     }
 
                     return output;
                 }
             }
 
-            KeyValuePair<string, string>[] _arrCats = new KeyValuePair<string, string>[1000];
+            KeyValuePair<string, string>[] _arrKategorien = new KeyValuePair<string, string>[1000];
 
             private int arrCount = 0;
 
@@ -322,7 +322,7 @@ namespace ValneFen
                     FirstItem = Link;
                 }
 
-                _arrCats[arrCount] = new KeyValuePair<string, string>(Name, Link);
+                _arrKategorien[arrCount] = new KeyValuePair<string, string>(Name, Link);
                 arrCount++;
             }
         }
