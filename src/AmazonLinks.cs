@@ -378,20 +378,20 @@ namespace ValneFen
         {
             public string FirstItem { get; set; }
 
-            Dictionary<string, string> _dic = new Dictionary<string, string>();
+            Dictionary<string, string> _urls = new Dictionary<string, string>();
 
             private void AddSearchCat(string Label, string URL)
             {
                 URL = URL.Replace("{PARTNER-ID}", "YOUR-PARTNER-ID");
 
-                if (_dic.Count == 0)
+                if (_urls.Count == 0)
                 {
                     FirstItem = Label;
                 }
 
-                if (!_dic.ContainsKey(Label))
+                if (!_urls.ContainsKey(Label))
                 {
-                    _dic.Add(Label, URL);
+                    _urls.Add(Label, URL);
                 }
             }
 
@@ -399,11 +399,11 @@ namespace ValneFen
             {
                 get
                 {
-                    string[] arr = new string[_dic.Count];
+                    string[] arr = new string[_urls.Count];
 
                     int i = 0;
 
-                    foreach (string s in _dic.Keys)
+                    foreach (string s in _urls.Keys)
                     {
                         if (i > 0)
                         {
@@ -424,9 +424,9 @@ namespace ValneFen
             {
                 get
                 {
-                    if (_dic.ContainsKey(Label))
+                    if (_urls.ContainsKey(Label))
                     {
-                        return _dic[Label];
+                        return _urls[Label];
                     }
                     else
                     {
